@@ -82,6 +82,7 @@ public partial class accessMolecule : MonoBehaviour {
 		Ureadetail.gameObject.SetActive(false);
 		AdipicAciddetail.gameObject.SetActive(false);
 		AmmoniumNitratedetail.gameObject.SetActive(false);
+		AmmoniumSulphatedetail.gameObject.SetActive(false);
 		bakingpowderdetail.gameObject.SetActive(false);
 		bleachingpowderdetail.gameObject.SetActive(false);
 		chalkdetail.gameObject.SetActive(false);

@@ -89,6 +89,7 @@ public partial class accessMolecule : MonoBehaviour
         AdipicAciddetail.gameObject.SetActive(false);
 
         AmmoniumNitratedetail.gameObject.SetActive(false);
+        AmmoniumSulphatedetail.gameObject.SetActive(false);
         bakingpowderdetail.gameObject.SetActive(false);
         bleachingpowderdetail.gameObject.SetActive(false);
         chalkdetail.gameObject.SetActive(false);

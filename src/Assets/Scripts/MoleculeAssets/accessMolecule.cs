@@ -83,6 +83,7 @@ public void onnapthaleneClick()
 	Ureadetail.gameObject.SetActive(false);
 	AdipicAciddetail.gameObject.SetActive (false);
 	AmmoniumNitratedetail.gameObject.SetActive (false);
+	AmmoniumSulphatedetail.gameObject.SetActive (false);
 	bakingpowderdetail.gameObject.SetActive (false);
 	bleachingpowderdetail.gameObject.SetActive (false);
 	chalkdetail.gameObject.SetActive (false);

@@ -128,6 +128,7 @@ public partial class accessMolecule : MonoBehaviour
         ammoniamol.gameObject.SetActive(false);
         ammoniumchloridemol.gameObject.SetActive(false);
         Benzenemol.gameObject.SetActive(false);
+        BoricAcidmol.gameObject.SetActive(false);
         PotassiumDichromatemol.gameObject.SetActive(false);
         PotassiumChromatemol.gameObject.SetActive(false);
         PotassiumPermanganatemol.gameObject.SetActive(false);
