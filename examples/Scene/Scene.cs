@@ -138,7 +138,7 @@ public class Scene
             state[panel.name + "|shown"] = panel.activeSelf ? "shown" : "hidden";
             var q = panel.transform.rotation;
             if (panel.GetComponent<BoxCollider>() != null)
-                state[panel.name + "|rotation"] = string.Format(CultureInfo.InvariantCulture, "rotation ({0:F3}, {1:F3}, {2:F3}, {3:F3})", q.x, q.y, q.z, q.w);
+                state[panel.name + "|rotation"] = FormattableString.Invariant($"rotation ({q.x:F3}, {q.y:F3}, {q.z:F3}, {q.w:F3})");
         }
         foreach (var part in parts)
         {

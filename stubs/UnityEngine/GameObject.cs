@@ -46,7 +46,7 @@ namespace UnityEngine
         // Calls the method of that name on every script of this object, as the player does.
         public void SendMessage(string methodName)
         {
-            foreach (var component in components.ToArray())
+            foreach (var component in components)
                 component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes)?.Invoke(component, null);
         }
     }

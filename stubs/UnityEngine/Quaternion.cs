@@ -17,14 +17,9 @@ namespace UnityEngine
         // Degrees, turned about z, then x, then y, as Unity does.
         public static Quaternion Euler(float x, float y, float z)
         {
-            return Axis(0, y) * Axis(1, x) * Axis(2, z);
-        }
-
-        static Quaternion Axis(int axis, float degrees)
-        {
-            var half = degrees * MathF.PI / 360;
-            var s = MathF.Sin(half);
-            return new Quaternion(axis == 1 ? s : 0, axis == 0 ? s : 0, axis == 2 ? s : 0, MathF.Cos(half));
+            float Sin(float degrees) => MathF.Sin(degrees * MathF.PI / 360);
+            float Cos(float degrees) => MathF.Cos(degrees * MathF.PI / 360);
+            return new Quaternion(0, Sin(y), 0, Cos(y)) * new Quaternion(Sin(x), 0, 0, Cos(x)) * new Quaternion(0, 0, Sin(z), Cos(z));
         }
 
         public static Quaternion operator *(Quaternion a, Quaternion b)
